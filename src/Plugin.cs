@@ -8,6 +8,7 @@ using OtherLoader;
 
 namespace LanmeRen.Ammo
 {
+    [BepInPlugin("LanmeRen.9x19mm_Tranquilizer_Round", "9x19mm_Tranquilizer_Round", "1.0.0")]
     public class Plugin : BaseUnityPlugin
     {
         /// <summary>
@@ -34,7 +35,7 @@ namespace LanmeRen.Ammo
         {
             // Patches are applied before the bundle is registered, so they are already active when
             // the item loader processes it.
-            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "LanmeRen.9x19mm_Tranquilizer_Round");
+            new Harmony("LanmeRen.9x19mm_Tranquilizer_Round").PatchAll(Assembly.GetExecutingAssembly());
             OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "LanmeRen.9x19mm_Tranquilizer_Round", "", "9x19mm_tqr", "","");
         }
     }
